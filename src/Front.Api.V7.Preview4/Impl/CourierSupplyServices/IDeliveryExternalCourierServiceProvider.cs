@@ -1,0 +1,11 @@
+using System.Collections.Generic;
+
+namespace Brarovo.Front.Api
+{
+    public interface IDeliveryExternalCourierServiceProvider
+    {
+        string ProviderId { get; }
+
+        IEnumerable<Api.IDeliveryExternalCourierServiceDto> GetServices();
+    }
+}
