@@ -1,0 +1,8 @@
+using System;
+
+namespace Brarovo.Front.Api.Attributes.JetBrains
+{
+    public sealed class CanBeNullAttribute : Attribute
+    {
+    }
+}

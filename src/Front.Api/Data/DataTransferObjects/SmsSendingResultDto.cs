@@ -1,0 +1,9 @@
+using System;
+
+namespace Brarovo.Front.Api.Data.DataTransferObjects
+{
+    [Serializable]
+    public sealed class SmsSendingResultDto
+    {
+    }
+}

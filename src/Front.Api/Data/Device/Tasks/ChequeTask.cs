@@ -1,0 +1,9 @@
+using System;
+
+namespace Brarovo.Front.Api.Data.Device.Tasks
+{
+    [Serializable]
+    public sealed class ChequeTask
+    {
+    }
+}

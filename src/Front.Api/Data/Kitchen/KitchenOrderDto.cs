@@ -1,0 +1,9 @@
+using System;
+
+namespace Brarovo.Front.Api.Data.Kitchen
+{
+    [Serializable]
+    public sealed class KitchenOrderDto
+    {
+    }
+}

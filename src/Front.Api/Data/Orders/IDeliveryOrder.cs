@@ -1,0 +1,6 @@
+namespace Brarovo.Front.Api.Data.Orders
+{
+    public interface IDeliveryOrder
+    {
+    }
+}

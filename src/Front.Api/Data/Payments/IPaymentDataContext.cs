@@ -1,0 +1,6 @@
+namespace Brarovo.Front.Api.Data.Payments
+{
+    public interface IPaymentDataContext
+    {
+    }
+}

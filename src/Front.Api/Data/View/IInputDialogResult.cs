@@ -1,0 +1,6 @@
+namespace Brarovo.Front.Api.Data.View
+{
+    public interface IInputDialogResult
+    {
+    }
+}

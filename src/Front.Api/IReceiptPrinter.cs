@@ -1,0 +1,6 @@
+namespace Brarovo.Front.Api
+{
+    public interface IReceiptPrinter
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace Brarovo.Front.Api.UI
+{
+    public interface IViewManager
+    {
+    }
+}
