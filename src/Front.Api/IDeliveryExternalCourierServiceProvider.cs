@@ -6,6 +6,6 @@ namespace Brarovo.Front.Api
     {
         string ProviderId { get; }
 
-        IEnumerable<Api.IDeliveryExternalCourierServiceDto> GetServices();
+        IEnumerable<IDeliveryExternalCourierServiceDto> GetServices();
     }
 }

@@ -4,6 +4,7 @@ using Brarovo.Front.Api.Data.Organization;
 using Brarovo.Front.Api.Data.Orders;
 using Brarovo.Front.Api.Data.Payments;
 using Brarovo.Front.Api.Data.Security;
+using Brarovo.Front.Api.UI;
 
 namespace Brarovo.Front.Api
 {
@@ -31,7 +32,7 @@ namespace Brarovo.Front.Api
         /// <param name="printer">Сервис для печати</param>
         /// <param name="viewManager">Сервис показа диалогов</param>
         /// <param name="context">Запоминатель контекста оплаты</param> 
-        void CollectData(Guid orderId, Guid paymentTypeId, [NotNull] IUser cashier, IReceiptPrinter printer, Front.Api.UI.IViewManager viewManager, IPaymentDataContext context);
+        void CollectData(Guid orderId, Guid paymentTypeId, [NotNull] IUser cashier, IReceiptPrinter printer, IViewManager viewManager, IPaymentDataContext context);
 
         /// <summary>
         /// Оплата выбранным способом.
@@ -47,7 +48,7 @@ namespace Brarovo.Front.Api
         /// <param name="printer">Сервис печати</param>
         /// <param name="viewManager">Сервис работы с диалогами</param>
         /// <param name="context">Запоминатель контекста оплаты</param>
-        void Pay(decimal sum, [NotNull] IOrder order, Guid paymentTypeId, Guid transactionId, [NotNull] IPointOfSale pointOfSale,[NotNull] IUser cashier, [NotNull] IOperationService operationService, IReceiptPrinter printer, [NotNull] Front.Api.UI.IViewManager viewManager, IPaymentDataContext context);
+        void Pay(decimal sum, [NotNull] IOrder order, Guid paymentTypeId, Guid transactionId, [NotNull] IPointOfSale pointOfSale,[NotNull] IUser cashier, [NotNull] IOperationService operationService, IReceiptPrinter printer, [NotNull] IViewManager viewManager, IPaymentDataContext context);
 
         /// <summary>
         /// Отмена внутренней оплаты с применением внешней платежной системы
@@ -61,7 +62,7 @@ namespace Brarovo.Front.Api
         /// <param name="printer">Сервис печати</param>
         /// <param name="viewManager">Сервис работы с диалогами</param>
         /// <param name="context">Запоминатель контекста оплаты</param>
-        void EmergencyCancelPayment(decimal sum, Guid? orderId, Guid paymentTypeId, Guid transactionId, [NotNull] IPointOfSale pointOfSale, [NotNull] IUser cashier, IReceiptPrinter printer, Front.Api.UI.IViewManager viewManager, IPaymentDataContext context);
+        void EmergencyCancelPayment(decimal sum, Guid? orderId, Guid paymentTypeId, Guid transactionId, [NotNull] IPointOfSale pointOfSale, [NotNull] IUser cashier, IReceiptPrinter printer, IViewManager viewManager, IPaymentDataContext context);
 
         /// <summary>
         /// Возврат выбранным способом.
@@ -77,7 +78,7 @@ namespace Brarovo.Front.Api
         /// <param name="printer">Сервис печати</param>
         /// <param name="viewManager">Сервис работы с диалогами</param>
         /// <param name="context">Запоминатель контекста оплаты</param>
-        void ReturnPayment(decimal sum, Guid? orderId, Guid paymentTypeId, Guid transactionId, [NotNull] IPointOfSale pointOfSale,[NotNull] IUser cashier, IReceiptPrinter printer, [NotNull] Front.Api.UI.IViewManager viewManager, IPaymentDataContext context);
+        void ReturnPayment(decimal sum, Guid? orderId, Guid paymentTypeId, Guid transactionId, [NotNull] IPointOfSale pointOfSale,[NotNull] IUser cashier, IReceiptPrinter printer, [NotNull] IViewManager viewManager, IPaymentDataContext context);
 
         /// <summary>
         /// Вызывается после того, как иерархия оплаты была построена, но до того как она записана в заказ
@@ -89,7 +90,7 @@ namespace Brarovo.Front.Api
         /// <param name="printer">Сервис печати</param>
         /// <param name="viewManager">Сервис работы с диалогами</param>
         /// <param name="context">Запоминатель контекста оплаты</param>
-        void OnPaymentAdded([NotNull] IOrder order, [NotNull] IPaymentItem paymentItem, [NotNull] IUser cashier, [NotNull] IOperationService operationService, IReceiptPrinter printer, [NotNull] Front.Api.UI.IViewManager viewManager, IPaymentDataContext context);
+        void OnPaymentAdded([NotNull] IOrder order, [NotNull] IPaymentItem paymentItem, [NotNull] IUser cashier, [NotNull] IOperationService operationService, IReceiptPrinter printer, [NotNull] IViewManager viewManager, IPaymentDataContext context);
 
         /// <summary>
         /// Вызывается при попытке редкатирования предваритильной оплаты
@@ -102,7 +103,7 @@ namespace Brarovo.Front.Api
         /// <param name="printer">Сервис печати</param>
         /// <param name="viewManager">Сервис работы с диалогами</param>
         /// <param name="context">Запоминатель контекста оплаты</param>
-        bool OnPreliminaryPaymentEditing([NotNull] IOrder order, [NotNull] IPaymentItem paymentItem, [NotNull] IUser cashier, [NotNull] IOperationService operationService, IReceiptPrinter printer, [NotNull] Front.Api.UI.IViewManager viewManager, IPaymentDataContext context);
+        bool OnPreliminaryPaymentEditing([NotNull] IOrder order, [NotNull] IPaymentItem paymentItem, [NotNull] IUser cashier, [NotNull] IOperationService operationService, IReceiptPrinter printer, [NotNull] IViewManager viewManager, IPaymentDataContext context);
 
         /// <summary>
         /// Операция возврата среди оплат, инициированная из админки, с последующим открытием заказа отмены оплаты
@@ -113,7 +114,7 @@ namespace Brarovo.Front.Api
         /// <param name="cashier"></param>
         /// <param name="printer"></param>
         /// <param name="viewManager"></param>
-        void ReturnPaymentWithoutOrder(decimal sum, Guid paymentTypeId, [NotNull] IPointOfSale pointOfSale, [NotNull] IUser cashier, IReceiptPrinter printer, [NotNull] Front.Api.UI.IViewManager viewManager);
+        void ReturnPaymentWithoutOrder(decimal sum, Guid paymentTypeId, [NotNull] IPointOfSale pointOfSale, [NotNull] IUser cashier, IReceiptPrinter printer, [NotNull] IViewManager viewManager);
 
         /// <summary>
         /// Оплата без показа интерфейсов
